@@ -1,0 +1,6 @@
+namespace IxvoLio.Abp.Aspose.Core;
+
+public interface IAsposeLicenseManage
+{
+    Task SetLicenseAsync();
+}
